@@ -1,5 +1,6 @@
 #:include */*.cs
 #:property WarningLevel=0
+using System.Reflection;
 using UnityEngine;
 var twist = new SpriteRenderer();
 var knife = new Collider2D();
@@ -10,4 +11,4 @@ Send(cover, "OnMouseDown");
 Input.mousePosition = new(2, 3, 0);
 Send(drag, "OnMouseDrag");
 Console.WriteLine($"{twist.enabled} {knife.enabled} {drag.position} {GameObject.scene.Count}");
-void Send(object script, string message) => script.GetType().GetMethod(message, (System.Reflection.BindingFlags)36).Invoke(script, null);
+void Send(object script, string message) => script.GetType().GetTypeInfo().GetDeclaredMethod(message).Invoke(script, null);

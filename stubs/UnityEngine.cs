@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine.
+// Unity engine stand-in.
 namespace UnityEngine;
 public record struct Vector3(float x, float y, float z);
 public static class Input { public static Vector3 mousePosition; }
